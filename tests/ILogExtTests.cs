@@ -30,22 +30,26 @@ namespace Obravel.Logger.Tests {
 
         [Fact]
         public void DisabledLevelsCallAndFormatNothing() {
-            var log = new RecordingLog(LogLevel.WarnError);
+            var log = new RecordingLog(LogLevel.None);
             log.d("{5}", 1);
             log.i("{5}", 1);
+            log.w("{5}", 1);
+            log.e("{5}", 1);
             log.d((object)null);
             log.i((object)null);
-            log.w("w");
-            log.e("e");
-            Assert.Equal(new[] { "W w", "E e" }, log.Lines);
+            log.w((object)null);
+            log.e((object)null);
+            Assert.Empty(log.Lines);
         }
 
         [Fact]
         public void TextWithoutArgumentsPassesThroughAsIs() {
             var log = new RecordingLog(LogLevel.All);
-            log.d("{ literal }");
+            log.d("{");
+            log.i("{ literal }");
+            log.w("}");
             log.e("{0}");
-            Assert.Equal(new[] { "D { literal }", "E {0}" }, log.Lines);
+            Assert.Equal(new[] { "D {", "I { literal }", "W }", "E {0}" }, log.Lines);
         }
 
         [Fact]
