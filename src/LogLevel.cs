@@ -4,7 +4,7 @@ namespace Obravel.Logger {
         /// <summary>
         /// Zero leaves every level disabled, because no flag bit is set.
         /// </summary>
-        None = default(int),
+        None = 0,
         Debug = 0x01,
         Info = 0x02,
         Warn = 0x04,
