@@ -22,10 +22,10 @@ namespace Obravel.Logger {
             log.LogDebug(list.Length == 0 ? format : string.Format(format, list));
         }
 
-        public static void d(this ILog log, object list) {        
+        public static void d(this ILog log, object obj) {        
             if (!ShouldLog(log, LogLevel.Debug)) return;
             // A null argument throws here, but only when Debug is enabled.
-            log.LogDebug(list.ToString());
+            log.LogDebug(obj.ToString());
         }
 
         public static void i(this ILog log, string format, params object[] list) {
@@ -33,9 +33,9 @@ namespace Obravel.Logger {
             log.Log(list.Length == 0 ? format : string.Format(format, list));
         }
 
-        public static void i(this ILog log, object list) {
+        public static void i(this ILog log, object obj) {
             if (!ShouldLog(log, LogLevel.Info)) return;
-            log.Log(list.ToString());
+            log.Log(obj.ToString());
         }
 
         public static void w(this ILog log, string format, params object[] list) {
@@ -43,9 +43,9 @@ namespace Obravel.Logger {
             log.LogWarning(list.Length == 0 ? format : string.Format(format, list));
         }
 
-        public static void w(this ILog log, object list) {
+        public static void w(this ILog log, object obj) {
             if (!ShouldLog(log, LogLevel.Warn)) return;
-            log.LogWarning(list.ToString());
+            log.LogWarning(obj.ToString());
         }
 
         public static void e(this ILog log, string format, params object[] list) {
@@ -53,9 +53,9 @@ namespace Obravel.Logger {
             log.LogError(list.Length == 0 ? format : string.Format(format, list));
         }
 
-        public static void e(this ILog log, object list) { 
+        public static void e(this ILog log, object obj) { 
             if (!ShouldLog(log, LogLevel.Error)) return;
-            log.LogError(list.ToString());
+            log.LogError(obj.ToString());
         }
 
     }

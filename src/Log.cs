@@ -29,31 +29,31 @@ namespace Obravel.Logger {
         public static void d(string format, params object[] list) {
             Logger.d(format, list);
         }
-        public static void d(object list) {
-           Logger.d(list);
+        public static void d(object obj) {
+           Logger.d(obj);
         }
         public static void i(string format, params object[] list) {
             Logger.i(format, list);
         }
 
-        public static void i(object list) {
-           Logger.i(list);
+        public static void i(object obj) {
+           Logger.i(obj);
         }
 
         public static void w(string format, params object[] list) {
             Logger.w(format, list);
         }
 
-        public static void w(object list) {
-            Logger.w(list);
+        public static void w(object obj) {
+            Logger.w(obj);
         }
 
         public static void e(string format, params object[] list) {
             Logger.e(format, list);
         }
 
-        public static void e(object list) {
-            Logger.e(list);
+        public static void e(object obj) {
+            Logger.e(obj);
         }
         #endregion Static API
     }
